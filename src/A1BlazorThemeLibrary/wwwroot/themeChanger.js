@@ -1,0 +1,5 @@
+window.themeChanger = {
+    changeCss: function (mode) {
+        document.documentElement.setAttribute("data-bs-theme", mode);
+    }
+};
