@@ -55,7 +55,7 @@ namespace A1BlazorThemeLibrary
 
                 if (SelectedTheme != null)
                 {
-                    selectedSwatchCss = SelectedTheme!.SwatchCss;
+                    selectedSwatchCss = SelectedTheme.SwatchCss;
                 }
                 else
                 {
